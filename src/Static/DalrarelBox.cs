@@ -109,7 +109,7 @@ namespace Dalrarel.Dialogs.Static
                                                             number.ToString() + "\nAttributes:      " +
                                                             number.GetType().Assembly + "\nNamespace:" +
                                                             "\t\t  " +
-                                                            number.GetType().Namespace.ToString() + "\nBaseType:" +
+                                                            number.GetType().Namespace + "\nBaseType:" +
                                                             "\t\t  " + number.GetType().BaseType +
                                                             "\nDeclaringType:" + "\t  " +
                                                             number.GetType().DeclaringType + "\nFullName:" +
@@ -139,8 +139,8 @@ namespace Dalrarel.Dialogs.Static
             catch{return DialogResult.No;}
         }
         /// <summary>
-        /// Same report as ShowObjectSimple(object), with the caller's text put above it. The same
-        /// null and no-namespace cases return No.
+        /// Same report as ShowObjectSimple(object), with the caller's text put above it. A null
+        /// again returns No.
         /// </summary>
         public static System.Windows.Forms.DialogResult ShowObjectSimple(string Text,object number)
         {
@@ -152,7 +152,7 @@ namespace Dalrarel.Dialogs.Static
                                                             number.ToString() + "\nAttributes:      " +
                                                             number.GetType().Assembly + "\nNamespace:" +
                                                             "\t\t  " +
-                                                            number.GetType().Namespace.ToString() + "\nBaseType:" +
+                                                            number.GetType().Namespace + "\nBaseType:" +
                                                             "\t\t  " + number.GetType().BaseType +
                                                             "\nDeclaringType:" + "\t  " +
                                                             number.GetType().DeclaringType + "\nFullName:" +
@@ -183,8 +183,8 @@ namespace Dalrarel.Dialogs.Static
         }
         /// <summary>
         /// The full report: the fields of ShowObjectSimple plus layout, nesting, visibility,
-        /// serialization, module and handle flags. Nulls and namespace-less types return No in the
-        /// same way. The box can exceed the screen height, since MessageBox does not scroll.
+        /// serialization, module and handle flags. Nulls return No in the same way. The box can
+        /// exceed the screen height, since MessageBox does not scroll.
         /// </summary>
         public static System.Windows.Forms.DialogResult ShowObject(string Text, object number)
         {
@@ -196,7 +196,7 @@ namespace Dalrarel.Dialogs.Static
                                                             number.ToString() + "\nAttributes:      " +
                                                             number.GetType().Assembly + "\nNamespace:" +
                                                             "\t\t  " +
-                                                            number.GetType().Namespace.ToString() + "\nBaseType:" +
+                                                            number.GetType().Namespace + "\nBaseType:" +
                                                             "\t\t  " + number.GetType().BaseType +
                                                             "\nDeclaringType:" + "\t  " +
                                                             number.GetType().DeclaringType + "\nFullName:" +
@@ -284,7 +284,7 @@ namespace Dalrarel.Dialogs.Static
                                                             number.ToString() + "\nAttributes:      " +
                                                             number.GetType().Assembly + "\nNamespace:" +
                                                             "\t\t  " +
-                                                            number.GetType().Namespace.ToString() + "\nBaseType:" +
+                                                            number.GetType().Namespace + "\nBaseType:" +
                                                             "\t\t  " + number.GetType().BaseType +
                                                             "\nDeclaringType:" + "\t  " +
                                                             number.GetType().DeclaringType + "\nFullName:" +
