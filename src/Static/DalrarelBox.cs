@@ -103,11 +103,11 @@ namespace Dalrarel.Dialogs.Static
         {
             try
             {
-                string a="";
+                string a=Convert.ToString(number);
                 return  MessageBox.Show("Value:  " +
                                                             "\t\t  " + a + "\nType:            " +
-                                                            number.ToString() + "\nAttributes:      " +
-                                                            number.GetType().Assembly + "\nNamespace:" +
+                                                            number.GetType().ToString() + "\nAttributes:      " +
+                                                            number.GetType().Attributes + "\nNamespace:" +
                                                             "\t\t  " +
                                                             number.GetType().Namespace + "\nBaseType:" +
                                                             "\t\t  " + number.GetType().BaseType +
@@ -146,11 +146,11 @@ namespace Dalrarel.Dialogs.Static
         {
             try
             {
-                string a="";
+                string a=Convert.ToString(number);
                 return  MessageBox.Show(Text + "\nValue:  " +
                                                             "\t\t  " + a + "\nType:            " +
-                                                            number.ToString() + "\nAttributes:      " +
-                                                            number.GetType().Assembly + "\nNamespace:" +
+                                                            number.GetType().ToString() + "\nAttributes:      " +
+                                                            number.GetType().Attributes + "\nNamespace:" +
                                                             "\t\t  " +
                                                             number.GetType().Namespace + "\nBaseType:" +
                                                             "\t\t  " + number.GetType().BaseType +
@@ -190,11 +190,11 @@ namespace Dalrarel.Dialogs.Static
         {
             try
             {
-                string a="";
+                string a=Convert.ToString(number);
                 return  MessageBox.Show(Text + "\nValue:  " +
                                                             "\t\t  " + a + "\nType:            " +
-                                                            number.ToString() + "\nAttributes:      " +
-                                                            number.GetType().Assembly + "\nNamespace:" +
+                                                            number.GetType().ToString() + "\nAttributes:      " +
+                                                            number.GetType().Attributes + "\nNamespace:" +
                                                             "\t\t  " +
                                                             number.GetType().Namespace + "\nBaseType:" +
                                                             "\t\t  " + number.GetType().BaseType +
@@ -278,11 +278,11 @@ namespace Dalrarel.Dialogs.Static
         {
             try
             {
-                string a="";
+                string a=Convert.ToString(number);
                 return  MessageBox.Show("Value:  " +
                                                             "\t\t  " + a + "\nType:            " +
-                                                            number.ToString() + "\nAttributes:      " +
-                                                            number.GetType().Assembly + "\nNamespace:" +
+                                                            number.GetType().ToString() + "\nAttributes:      " +
+                                                            number.GetType().Attributes + "\nNamespace:" +
                                                             "\t\t  " +
                                                             number.GetType().Namespace + "\nBaseType:" +
                                                             "\t\t  " + number.GetType().BaseType +
