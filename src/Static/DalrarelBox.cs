@@ -10,7 +10,6 @@ namespace Dalrarel.Dialogs.Static
    /// </summary>
    public class DalrarelBox{
        
-       // Methods
         public static System.Windows.Forms.DialogResult ShowQuestion(string Text)
         {
             return  MessageBox.Show(Text,"Question", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
