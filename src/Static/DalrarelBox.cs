@@ -69,13 +69,12 @@ namespace Dalrarel.Dialogs.Static
         {
             try
             {
-                string a="";
                 // Convert.ToString turns null into an empty string, so a null is not caught here.
                 // It is caught on the next line, where GetType is called on null.
-                a =Convert.ToString(number) ;
+                string value=Convert.ToString(number);
                 // The type comes from GetType, which gives the runtime type rather than the
                 // declared one. An object variable holding a string reports "String".
-                return  MessageBox.Show("VALUE:" + a + "\nFORMAT:" + number.GetType().Name,"Value", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+                return  MessageBox.Show("VALUE:" + value + "\nFORMAT:" + number.GetType().Name,"Value", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
             }
             catch{return DialogResult.No;}
         }
@@ -87,9 +86,8 @@ namespace Dalrarel.Dialogs.Static
         {
             try
             {
-                string a="";
-                a =Convert.ToString(number) ;
-                return  MessageBox.Show(Text + "\nVALUE:" + a + "\nFORMAT:" + number.GetType().Name,"Value", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+                string value=Convert.ToString(number);
+                return  MessageBox.Show(Text + "\nVALUE:" + value + "\nFORMAT:" + number.GetType().Name,"Value", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
             }
             catch{return DialogResult.No;}
         }
@@ -102,9 +100,9 @@ namespace Dalrarel.Dialogs.Static
         {
             try
             {
-                string a=Convert.ToString(number);
+                string value=Convert.ToString(number);
                 return  MessageBox.Show("Value:  " +
-                                                            "\t\t  " + a + "\nType:            " +
+                                                            "\t\t  " + value + "\nType:            " +
                                                             number.GetType().ToString() + "\nAttributes:      " +
                                                             number.GetType().Attributes + "\nNamespace:" +
                                                             "\t\t  " +
@@ -145,9 +143,9 @@ namespace Dalrarel.Dialogs.Static
         {
             try
             {
-                string a=Convert.ToString(number);
+                string value=Convert.ToString(number);
                 return  MessageBox.Show(Text + "\nValue:  " +
-                                                            "\t\t  " + a + "\nType:            " +
+                                                            "\t\t  " + value + "\nType:            " +
                                                             number.GetType().ToString() + "\nAttributes:      " +
                                                             number.GetType().Attributes + "\nNamespace:" +
                                                             "\t\t  " +
@@ -189,9 +187,9 @@ namespace Dalrarel.Dialogs.Static
         {
             try
             {
-                string a=Convert.ToString(number);
+                string value=Convert.ToString(number);
                 return  MessageBox.Show(Text + "\nValue:  " +
-                                                            "\t\t  " + a + "\nType:            " +
+                                                            "\t\t  " + value + "\nType:            " +
                                                             number.GetType().ToString() + "\nAttributes:      " +
                                                             number.GetType().Attributes + "\nNamespace:" +
                                                             "\t\t  " +
@@ -277,9 +275,9 @@ namespace Dalrarel.Dialogs.Static
         {
             try
             {
-                string a=Convert.ToString(number);
+                string value=Convert.ToString(number);
                 return  MessageBox.Show("Value:  " +
-                                                            "\t\t  " + a + "\nType:            " +
+                                                            "\t\t  " + value + "\nType:            " +
                                                             number.GetType().ToString() + "\nAttributes:      " +
                                                             number.GetType().Attributes + "\nNamespace:" +
                                                             "\t\t  " +
